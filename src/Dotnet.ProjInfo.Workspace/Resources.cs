@@ -4,7 +4,7 @@ using Microsoft.FSharp.Core;
 
 namespace Dotnet.ProjInfo {
   [CompilationMapping(SourceConstructFlags.Module)]
-  public static class Resources {
+  public static partial class Resources {
     [Serializable]
     internal sealed class RaiseMessage : FSharpFunc<string, string> {
       [DebuggerNonUserCode]

@@ -1,6 +1,5 @@
 namespace Dotnet.ProjInfo {
-  [global::Microsoft.FSharp.Core.CompilationMappingAttribute(global::Microsoft.FSharp.Core.SourceConstructFlags.Module)]
-  public static class Resources {
+  public static partial class Resources {
     [global::System.Serializable]
     internal sealed class gf : global::Microsoft.FSharp.Core.FSharpFunc<global::System.String, global::System.String> {
       [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
